@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -106,6 +107,9 @@ namespace RWLauncher
 
                         break;
                 }
+
+                // Answered: Application.Exit raises FormClosing again, which must not ask again.
+                this.SaveServerButton.Enabled = false;
             }
 
             if (this.openClient)
@@ -137,11 +141,11 @@ namespace RWLauncher
                 if (File.Exists(fileData))
                     File.Delete(fileData);
 
-                var result = await DownloadHelper.DownloadFile("https://downloads.vendor.example/downloads/rw/rw.zip", fileMain, this.StatusProgressBar);
+                var result = await DownloadHelper.DownloadFile($"{ConfigurationManager.AppSettings["DownloadServer"]}/rw/rw.zip", fileMain, this.StatusProgressBar);
 
                 if (result == null)
                 {
-                    result = await DownloadHelper.DownloadFile("https://downloads.vendor.example/downloads/rw/data.zip",
+                    result = await DownloadHelper.DownloadFile($"{ConfigurationManager.AppSettings["DownloadServer"]}/rw/data.zip",
                         fileData, this.StatusProgressBar);
 
                     if (result == null)
@@ -150,7 +154,7 @@ namespace RWLauncher
 
                         this.StatusProgressBar.Value = 40;
 
-                        var dataResult = DownloadHelper.ExtractDownload(this, fileMain, Directory.GetParent(this.folders.RootFolder).FullName, true, this.iniFileData);
+                        var dataResult = DownloadHelper.ExtractDownload(this, fileMain, this.folders.RootFolder, true, this.iniFileData);
 
                         if (!dataResult)
                         {
@@ -174,7 +178,7 @@ namespace RWLauncher
                             }
 
                             dataResult = DownloadHelper.ExtractDownload(this, fileMain,
-                                Directory.GetParent(this.folders.RootFolder).FullName, false, this.iniFileData);
+                                this.folders.RootFolder, false, this.iniFileData);
                         }
 
                         if (dataResult)
@@ -185,7 +189,7 @@ namespace RWLauncher
 
                             if (File.Exists(Path.Combine(this.folders.RootFolder, "data", "RW_Sql.mdf")) ||
                                 DownloadHelper.ExtractDownload(this, fileData,
-                                    Directory.GetParent(this.folders.RootFolder).FullName, false, this.iniFileData))
+                                    this.folders.RootFolder, false, this.iniFileData))
                             {
                                 this.StatusProgressBar.Value = 100;
 
@@ -226,7 +230,7 @@ namespace RWLauncher
             if (File.Exists(fileMain))
                 File.Delete(fileMain);
 
-            var result = await DownloadHelper.DownloadFile("https://downloads.vendor.example/downloads/microsoft/dotnet-hosting-9.0.8-win.exe", fileMain, this.StatusProgressBar);
+            var result = await DownloadHelper.DownloadFile($"{ConfigurationManager.AppSettings["DownloadServer"]}/microsoft/dotnet-hosting-9.0.8-win.exe", fileMain, this.StatusProgressBar);
 
             if (result == null)
             {
@@ -326,7 +330,7 @@ namespace RWLauncher
             if (File.Exists(fileMain))
                 File.Delete(fileMain);
 
-            var result = await DownloadHelper.DownloadFile("https://downloads.vendor.example/downloads/microsoft/sqlexpress2022/SQL2022-SSEI-Expr.exe", fileMain, this.StatusProgressBar);
+            var result = await DownloadHelper.DownloadFile($"{ConfigurationManager.AppSettings["DownloadServer"]}/microsoft/sqlexpress2022/SQL2022-SSEI-Expr.exe", fileMain, this.StatusProgressBar);
 
             if (result == null)
             {
@@ -551,7 +555,7 @@ namespace RWLauncher
         {
             using (var fbd = new FolderBrowserDialog()
             {
-                InitialDirectory = this.AppFolderTextBox.Text
+                SelectedPath = this.AppFolderTextBox.Text
             })
             {
                 if (fbd.ShowDialog() == DialogResult.OK && !string.IsNullOrWhiteSpace(fbd.SelectedPath))
