@@ -86,6 +86,9 @@ namespace RWLauncher
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Raised again by this handler's own Application.Exit: already answered, and must not exit again.
+            if (e?.CloseReason == CloseReason.ApplicationExitCall) return;
+
             if (this.SaveServerButton.Enabled)
             {
                 var result = MessageBox.Show(this, @"Do you want to save your changes?", "Save Changes",
@@ -107,9 +110,6 @@ namespace RWLauncher
 
                         break;
                 }
-
-                // Answered: Application.Exit raises FormClosing again, which must not ask again.
-                this.SaveServerButton.Enabled = false;
             }
 
             if (this.openClient)

@@ -126,5 +126,28 @@ namespace RWLauncher.Tests
                 Assert.True(window.Client.Visible);
             }
         }
+
+        [Fact]
+        public void CloseRaisedAgainByItsApplicationExitNeitherAsksNorExitsAgain()
+        {
+            // Opened first, this window sees an Application.Exit before the server window does, and stops it.
+            using (var first = new Form())
+            {
+                int exits = 0;
+                first.FormClosing += (sender, e) => { exits++; e.Cancel = true; };
+                first.Show();
+
+                using (var window = new Window())
+                using (var boxes = new MessageBoxes())
+                {
+                    window.Get<TextBox>("AppFolderTextBox").Text = Machine.NewFolder();
+
+                    window.Click("MainForm_FormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false));
+
+                    Assert.Empty(boxes.Texts);
+                    Assert.Equal(0, exits);
+                }
+            }
+        }
     }
 }

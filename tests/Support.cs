@@ -163,8 +163,8 @@ namespace RWLauncher.Tests
 
         public string Text(string control) => this.Get<Control>(control).Text;
 
-        public void Click(string handler) =>
-            typeof(ServerForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.Server, new object[] { null, null });
+        public void Click(string handler, EventArgs e = null) =>
+            typeof(ServerForm).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.Server, new object[] { null, e });
 
         public void Dispose()
         {
