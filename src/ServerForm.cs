@@ -206,7 +206,8 @@ namespace RWLauncher
                         }
                     }
                 }
-                else
+
+                if (result != null)
                 {
                     MessageBox.Show(this, result, @"AppInstallButton_Click", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -274,6 +275,8 @@ namespace RWLauncher
                 {
                     using (HttpResponseMessage response = await client.GetAsync(url))
                     {
+                        response.EnsureSuccessStatusCode();
+
                         string result = await response.Content.ReadAsStringAsync();
 
                         this.MigrateLinkLabel.Enabled = true;
@@ -312,8 +315,9 @@ namespace RWLauncher
                     proc.Start();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message, @"Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -508,7 +512,7 @@ namespace RWLauncher
             this.iniFileData.AppFolder = this.AppFolderTextBox.Text;
             this.iniFileData.ServerIPAddress = this.IPAddressTextBox.Text;
 
-            this.iniFileData.AppUrl = string.IsNullOrWhiteSpace(this.iniFileData.AppUrl)
+            this.iniFileData.AppUrl = string.IsNullOrWhiteSpace(this.iniFileData.AppUrl) && !string.IsNullOrWhiteSpace(this.IPAddressTextBox.Text)
                 ? $"https://{this.IPAddressTextBox.Text}"
                 : this.iniFileData.AppUrl;
 
@@ -574,6 +578,9 @@ namespace RWLauncher
             this.openClient = true;
 
             this.Close();
+
+            // Still open when the close was cancelled: a later close ends the program.
+            this.openClient = false;
         }
 
         private void RefreshLinkLabel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -596,7 +603,10 @@ namespace RWLauncher
 
             // Make sure the app folder is populated.
             if (!string.IsNullOrWhiteSpace(this.iniFileData.AppFolder))
+            {
                 this.AppFolderTextBox.Text = this.iniFileData.AppFolder;
+                this.SaveServerButton.Enabled = false;
+            }
 
             this.SetUpAll();
         }

@@ -28,10 +28,22 @@ namespace RWLauncher.Tests
         public void InstallPutsTheAppIntoTheAppFolder()
         {
             string folder = Machine.NewFolder("my app") + Path.DirectorySeparatorChar;
+            string data = Path.Combine(Machine.Stubs, "out", "downloads", "rw", "data.zip");
 
             using (var window = new Window())
             {
                 window.Get<TextBox>("AppFolderTextBox").Text = folder;
+
+                File.Move(data, data + ".moved");
+                try
+                {
+                    Install(window, "404 File not found: http://127.0.0.1:8766/rw/data.zip");
+                }
+                finally
+                {
+                    File.Move(data + ".moved", data);
+                }
+
                 Install(window, "The install has Completed successfully.");
 
                 Assert.Equal("App Install Complete", window.Text("StatusCompleteLabel"));
