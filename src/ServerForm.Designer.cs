@@ -796,8 +796,8 @@ namespace RWLauncher
             this.Name = "ServerForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RW Server";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.ServerForm_FormClosing);
+            this.Load += new System.EventHandler(this.ServerForm_Load);
             this.AppGroupBox.ResumeLayout(false);
             this.InstallUpdatePanel.ResumeLayout(false);
             this.InstallUpdatePanel.PerformLayout();

@@ -52,7 +52,7 @@ namespace RWLauncher
             this.StatusDescLabel.Text = "";
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void ServerForm_Load(object sender, EventArgs e)
         {
             this.appDataFolder = AppDataHelper.GetAppDataFolder();
 
@@ -84,7 +84,7 @@ namespace RWLauncher
             this.SaveServerButton.Enabled = false;
         }
 
-        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void ServerForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Raised again by this handler's own Application.Exit: already answered, and must not exit again.
             if (e?.CloseReason == CloseReason.ApplicationExitCall) return;

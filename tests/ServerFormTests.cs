@@ -142,7 +142,7 @@ namespace RWLauncher.Tests
                 {
                     window.Get<TextBox>("AppFolderTextBox").Text = Machine.NewFolder();
 
-                    window.Click("MainForm_FormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false));
+                    window.Click("ServerForm_FormClosing", new FormClosingEventArgs(CloseReason.ApplicationExitCall, false));
 
                     Assert.Empty(boxes.Texts);
                     Assert.Equal(0, exits);
