@@ -154,9 +154,9 @@ namespace RWLauncher
 
                         this.StatusProgressBar.Value = 40;
 
-                        var dataResult = DownloadHelper.ExtractDownload(this, fileMain, this.folders.RootFolder, true, this.iniFileData);
+                        var extractResult = DownloadHelper.ExtractDownload(this, fileMain, this.folders.RootFolder, true, this.iniFileData);
 
-                        if (!dataResult)
+                        if (!extractResult)
                         {
                             IISHelper.OpenIIS();
 
@@ -177,11 +177,11 @@ namespace RWLauncher
                                 return;
                             }
 
-                            dataResult = DownloadHelper.ExtractDownload(this, fileMain,
+                            extractResult = DownloadHelper.ExtractDownload(this, fileMain,
                                 this.folders.RootFolder, false, this.iniFileData);
                         }
 
-                        if (dataResult)
+                        if (extractResult)
                         {
                             this.StatusProgressBar.Value = 70;
 
