@@ -545,7 +545,7 @@ namespace RWLauncher
                     proc.StartInfo = new ProcessStartInfo()
                     {
                         UseShellExecute = true,
-                        FileName = $@"{this.AppUrlLinkLabel.Text}"
+                        FileName = this.AppUrlLinkLabel.Text
                     };
                     proc.Start();
                 }
