@@ -8,7 +8,7 @@ using Xunit;
 namespace RWLauncher.Tests
 {
     /// <summary>
-    /// The rules that the jobs rest on.
+    /// The helpers' rules: the ini file, the installed check, the download and the extract.
     /// </summary>
     [Collection("Machine")]
     public class HelperTests

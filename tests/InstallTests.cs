@@ -9,7 +9,7 @@ using Xunit;
 namespace RWLauncher.Tests
 {
     /// <summary>
-    /// The jobs that download, install, start and check other programs, against the stand-ins of stubs/.
+    /// What downloads, installs, starts and checks other programs, against the stand-ins of stubs/.
     /// </summary>
     [Collection("Machine")]
     public class InstallTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace RWLauncher.Tests
 {
     /// <summary>
-    /// The jobs of the server window, through its own handlers.
+    /// The server window's start, app folder, Save, Refresh, Client and Close, through its own handlers.
     /// </summary>
     [Collection("Machine")]
     public class ServerFormTests
